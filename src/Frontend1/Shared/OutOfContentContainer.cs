@@ -161,7 +161,7 @@ namespace Frontend1.Shared
                      <div class="" position-el layout-line-pos-all layout-line-pos-1 "">
                         <div class=""coin-img-wrapper"">
                            <div class=""heart-image""></div>
-                           <span class=""rectangle-inform"">
+                           <span onclick=""showInform()"" class=""rectangle-inform"">
                            <img class=""inform-image"" src=""img/images/inform.png"" alt=""more infomation"">
                            </span>
                            <div class=""coin-name-price coin-kyd-info"">
