@@ -69,6 +69,14 @@ namespace WindowsApplication1.Tests
             Find<ListView>("ListDevices").Items[row].Selected = true;
         }
 
+        /// <summary>Mounts file on device row of the selected system through Mount...</summary>
+        private void Mount(int row, string file)
+        {
+            SelectDevice(row);
+            Answer(ChooseFile(file));
+            Find<Button>("BtnMount").PerformClick();
+        }
+
         private string[] DeviceRows()
         {
             return Find<ListView>("ListDevices").Items.Cast<ListViewItem>()
@@ -172,10 +180,8 @@ namespace WindowsApplication1.Tests
             File.WriteAllText("tape.zip", "");
             Start();
             SelectSystem("coco");
-            SelectDevice(1);
-            Answer(ChooseFile("tape.zip"));
 
-            Find<Button>("BtnMount").PerformClick();
+            Mount(1, "tape.zip");
             SelectSystem("nes");
             SelectSystem("coco");
 
@@ -203,9 +209,7 @@ namespace WindowsApplication1.Tests
             File.WriteAllText("game.zip", "");
             Start();
             SelectSystem("coco");
-            SelectDevice(0);
-            Answer(ChooseFile("game.zip"));
-            Find<Button>("BtnMount").PerformClick();
+            Mount(0, "game.zip");
             var panel = Find<Panel>("PanelOptions");
             ((CheckBox)panel.Controls["flipx"]).Checked = true;
             panel.Controls["frameskip"].Text = "3";
@@ -256,9 +260,7 @@ namespace WindowsApplication1.Tests
             File.WriteAllText("gone.zip", "");
             Start();
             SelectSystem("a2600");
-            SelectDevice(0);
-            Answer(ChooseFile("gone.zip"));
-            Find<Button>("BtnMount").PerformClick();
+            Mount(0, "gone.zip");
             File.Delete("gone.zip");
             var errors = Answer(CloseErrorForm);
 
