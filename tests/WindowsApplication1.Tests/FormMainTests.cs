@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -20,7 +21,7 @@ namespace WindowsApplication1.Tests
         private readonly string oldDir = Environment.CurrentDirectory;
         private readonly string oldPath = Environment.GetEnvironmentVariable("PATH");
         private readonly string work = Path.Combine(Path.GetTempPath(), "fe-test-" + Guid.NewGuid().ToString("N"));
-        private readonly System.Collections.Generic.List<Timer> timers = new System.Collections.Generic.List<Timer>();
+        private readonly List<Timer> timers = new List<Timer>();
         private FormMain form;
 
         public FormMainTests()
@@ -46,11 +47,10 @@ namespace WindowsApplication1.Tests
             throw new InvalidOperationException("stubs/mess not found above the test assembly");
         }
 
-        private FormMain Start()
+        private void Start()
         {
             form = new FormMain();
             form.Show();
-            return form;
         }
 
         private T Find<T>(string name) where T : Control
