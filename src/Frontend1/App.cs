@@ -45,10 +45,8 @@ namespace Frontend1
                 found.AddAttribute(10, "DefaultLayout", typeof(Shared.MainLayout));
                 found.CloseComponent();
             }));
-            builder.AddAttribute(11, "NotFound", (RenderFragment)(notFound =>
-                notFound.AddMarkupContent(12, "<p>Sorry, there is nothing at this address.</p>")));
             builder.CloseComponent();
-            builder.AddMarkupContent(13, Scripts);
+            builder.AddMarkupContent(11, Scripts);
             builder.CloseElement();
             builder.CloseElement();
         }

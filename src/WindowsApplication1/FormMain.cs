@@ -517,8 +517,8 @@ namespace WindowsApplication1
                                 c1 = PanelOptions.Controls.Find(options[i].command, false);
                                 value = c1[0].Text;
                                 // Integer boxes fall back to "0" when empty or when any character
-                                // is not a digit. A leading "-", as in a negative volume, also
-                                // becomes "0".
+                                // is not a digit, apart from a leading "-" before digits, as in a
+                                // negative volume.
                                 if (String.IsNullOrEmpty(c1[0].Text)) //if there is no value in the box, set to 0.
                                 {
                                     value = "0";
@@ -527,7 +527,7 @@ namespace WindowsApplication1
                                 else
                                 {
                                     for (int q = 0; q < value.Length; q++)
-                                        if (!Char.IsNumber(c1[0].Text[q])) value = "0";
+                                        if (!Char.IsNumber(c1[0].Text[q]) && !(q == 0 && value.Length > 1 && value[0] == '-')) value = "0";
                                     file.Write(value);
                                 }
                                 break;

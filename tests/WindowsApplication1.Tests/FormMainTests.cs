@@ -213,8 +213,10 @@ namespace WindowsApplication1.Tests
             var panel = Find<Panel>("PanelOptions");
             ((CheckBox)panel.Controls["flipx"]).Checked = true;
             panel.Controls["frameskip"].Text = "3";
-            // An integer box with anything but digits, a minus sign too, is written as 0.
+            // An integer box is written as typed when it holds digits after an optional minus
+            // sign, and as 0 otherwise.
             panel.Controls["volume"].Text = "-5";
+            panel.Controls["samplerate"].Text = "abc";
             panel.Controls["snapshot_directory"].Text = "shots";
 
             Find<Button>("BtnRun").PerformClick();
@@ -222,7 +224,8 @@ namespace WindowsApplication1.Tests
             var saved = File.ReadAllLines(Path.Combine("cfg", "coco.cfg"));
             Assert.Contains("flipx 1", saved);
             Assert.Contains("frameskip 3", saved);
-            Assert.Contains("volume 0", saved);
+            Assert.Contains("volume -5", saved);
+            Assert.Contains("samplerate 0", saved);
             Assert.Contains("snapshot_directory shots", saved);
             Assert.Contains("cartridge " + Path.Combine(".", "game.zip"), saved);
             Assert.Contains("cassette ", saved);
