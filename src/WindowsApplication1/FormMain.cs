@@ -297,8 +297,8 @@ namespace WindowsApplication1
             nl = Console.Out.NewLine[0]; //get the ascii code of newline char to check newline
             string system = "";
             // Each record is 13 chars of system column, 12 chars of device column and 11 more
-            // chars. Then come 6-char chunks up to the newline. A blank system column means the
-            // row belongs to the last system seen.
+            // chars. The rest of the row is skipped a char at a time up to the newline or the end
+            // of the stream. A blank system column means the row belongs to the last system seen.
             while (!b)
             {
                 bool done;
@@ -327,7 +327,7 @@ namespace WindowsApplication1
                     ch = p.StandardOutput.Peek();
                     // The newline check only looks at the first character of Console.Out.NewLine,
                     // so the end of a row is detected at "\r" on Windows.
-                    if ((ushort)ch != (ushort)nl) ch = p.StandardOutput.ReadBlock(c, 0, 6);
+                    if ((ushort)ch != (ushort)nl && ch != -1) ch = p.StandardOutput.Read();
                     else
                     {
                         p.StandardOutput.ReadLine();
@@ -474,9 +474,7 @@ namespace WindowsApplication1
                         if (fd1.ShowDialog() == DialogResult.OK)
                         {
                             String file2 = fd1.FileName;
-                            // Splitting is on '/', but dialog paths on Windows use '\'. In that
-                            // case the whole path is written.
-                            String[] files = file2.Split('/');
+                            String[] files = file2.Split(Path.DirectorySeparatorChar, Path.AltDirectorySeparatorChar);
                             file.Write("record ");
                             file.Write(files[files.Length - 1]);
                             file.WriteLine();
@@ -494,7 +492,7 @@ namespace WindowsApplication1
                         if (fd1.ShowDialog() == DialogResult.OK)
                         {
                             String file2 = fd1.FileName;
-                            String[] files = file2.Split('/');
+                            String[] files = file2.Split(Path.DirectorySeparatorChar, Path.AltDirectorySeparatorChar);
                             file.Write("playback ");
                             file.Write(files[files.Length - 1]);
                             file.WriteLine();
@@ -517,8 +515,8 @@ namespace WindowsApplication1
                                 c1 = PanelOptions.Controls.Find(options[i].command, false);
                                 value = c1[0].Text;
                                 // Integer boxes fall back to "0" when empty or when any character
-                                // is not a digit, apart from a leading "-" before digits, as in a
-                                // negative volume.
+                                // is not a digit or a decimal point, as in a gamma of 1.0, apart
+                                // from a leading "-" before digits, as in a negative volume.
                                 if (String.IsNullOrEmpty(c1[0].Text)) //if there is no value in the box, set to 0.
                                 {
                                     value = "0";
@@ -527,7 +525,7 @@ namespace WindowsApplication1
                                 else
                                 {
                                     for (int q = 0; q < value.Length; q++)
-                                        if (!Char.IsNumber(c1[0].Text[q]) && !(q == 0 && value.Length > 1 && value[0] == '-')) value = "0";
+                                        if (!Char.IsNumber(c1[0].Text[q]) && c1[0].Text[q] != '.' && !(q == 0 && value.Length > 1 && value[0] == '-')) value = "0";
                                     file.Write(value);
                                 }
                                 break;
@@ -584,6 +582,7 @@ namespace WindowsApplication1
                 frm1.LoadData(err_out);
                 frm1.ShowDialog();
             }
+            proc.Dispose();
             string str1;
             str1 = ListSystems.SelectedItem.ToString();
             string[] words1 = str1.Split(delimiterChars);

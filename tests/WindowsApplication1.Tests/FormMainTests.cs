@@ -152,6 +152,17 @@ namespace WindowsApplication1.Tests
         }
 
         [Fact]
+        public void StartupReadsDeviceRowsThatEndOffTheSixCharGridOrWithoutALineEnd()
+        {
+            Environment.SetEnvironmentVariable("PATH", Path.Combine(Stubs, "..", "tests", "WindowsApplication1.Tests", "ragged") + Path.PathSeparator + oldPath);
+
+            Start();
+
+            Assert.Equal(new[] { "cartridge", "cassette", "floppydisk" }, form.devlist.dev[form.devlist.MatchSystem("coco")].devicename);
+            Assert.Equal(new[] { "cartridge" }, form.devlist.dev[form.devlist.MatchSystem("nes")].devicename);
+        }
+
+        [Fact]
         public void StartupWithoutTheEmulatorSaysSoAndCloses()
         {
             Environment.SetEnvironmentVariable("PATH", oldPath);
@@ -213,8 +224,8 @@ namespace WindowsApplication1.Tests
             var panel = Find<Panel>("PanelOptions");
             ((CheckBox)panel.Controls["flipx"]).Checked = true;
             panel.Controls["frameskip"].Text = "3";
-            // An integer box is written as typed when it holds digits after an optional minus
-            // sign, and as 0 otherwise.
+            // An integer box is written as typed when it holds digits and decimal points after an
+            // optional minus sign, as the loaded gamma of 1.0 does, and as 0 otherwise.
             panel.Controls["volume"].Text = "-5";
             panel.Controls["samplerate"].Text = "abc";
             panel.Controls["snapshot_directory"].Text = "shots";
@@ -226,6 +237,7 @@ namespace WindowsApplication1.Tests
             Assert.Contains("frameskip 3", saved);
             Assert.Contains("volume -5", saved);
             Assert.Contains("samplerate 0", saved);
+            Assert.Contains("gamma 1.0", saved);
             Assert.Contains("snapshot_directory shots", saved);
             Assert.Contains("cartridge " + Path.Combine(".", "game.zip"), saved);
             Assert.Contains("cassette ", saved);
