@@ -40,7 +40,7 @@ namespace Frontend1.Pages
         private const string TableFoot =
             "<tfoot>\r\n" +
             "                    <tr>\r\n" +
-            "                        <td colspan=\"7\">\r\n" +
+            "                        <td colspan=\"8\">\r\n" +
             "                            <div class=\"text-right\">\r\n" +
             "                                <ul class=\"pagination\"></ul>\r\n" +
             "                            </div>\r\n" +

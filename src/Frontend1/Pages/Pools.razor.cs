@@ -223,7 +223,7 @@ namespace Frontend1.Pages
             "                <span>Reward Calculator</span>\r\n" +
             "                </div>\r\n" +
             "                <div class=\"invest-cont\"> <label class=\"bold-inv\" for=\"invest\">Investment:</label><br>\r\n" +
-            "                <input style=\"border-radius: 4px;\" type=\"text\" id=\"invst\" name=\"invest\">\r\n" +
+            "                <input style=\"border-radius: 4px;\" type=\"text\" id=\"invest\" name=\"invest\">\r\n" +
             "                </div>\r\n" +
             "                <br>\r\n";
 

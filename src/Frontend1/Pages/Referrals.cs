@@ -55,9 +55,9 @@ namespace Frontend1.Pages
             "            <div class=\"text-center-pool\">\r\n" +
             "                <div class=\"ref-header-3\">My affiliates</div>\r\n" +
             "                <div class=\"level-ref\">level 1: <span style=\"font-weight:500;\">33</span></div>\r\n" +
-            "                <div class=\"level-ref\">level 1: <span style=\"font-weight:500;\">33</span></div>\r\n" +
-            "                <div class=\"level-ref\">level 1: <span style=\"font-weight:500;\">33</span></div>\r\n" +
-            "                <div class=\"level-ref\">level 1: <span style=\"font-weight:500;\">33</span></div>\r\n" +
+            "                <div class=\"level-ref\">level 2: <span style=\"font-weight:500;\">33</span></div>\r\n" +
+            "                <div class=\"level-ref\">level 3: <span style=\"font-weight:500;\">33</span></div>\r\n" +
+            "                <div class=\"level-ref\">level 4: <span style=\"font-weight:500;\">33</span></div>\r\n" +
             "            </div>\r\n" +
             "        </div>\r\n" +
             "        \r\n" +
@@ -260,7 +260,7 @@ namespace Frontend1.Pages
         private const string TableFoot =
             "                <tfoot>\r\n" +
             "                <tr>\r\n" +
-            "                    <td colspan=\"5\">\r\n" +
+            "                    <td colspan=\"6\">\r\n" +
             "                        <div class=\"text-right\">\r\n" +
             "                            <ul class=\"pagination\"></ul>\r\n" +
             "                        </div>\r\n" +
