@@ -16,11 +16,11 @@ namespace WindowsApplication1
         public bool available;
         public void addoption(string s, string full, string desc, optiontype t, bool avail) //quicker way to assign the info
         {
-            command = (s);
-            fullname = (full);
-            description = (desc);
-            type = (t);
-            available = (avail);
+            command = s;
+            fullname = full;
+            description = desc;
+            type = t;
+            available = avail;
         }
     }
 
@@ -81,7 +81,7 @@ namespace WindowsApplication1
             char[] c = new char[16];
             AddAllOptions(options);
             ToolTip tip1 = new ToolTip();
-            Process p = new System.Diagnostics.Process();
+            Process p = new Process();
             // The executable name comes from the enum member's text, so renaming that member
             // changes which program is started.
             exefiles emuexe = exefiles.mess;
@@ -116,7 +116,6 @@ namespace WindowsApplication1
             // Skips the first line of -listfull so it is not added as a system.
             p.StandardOutput.ReadLine();
 
-            int i = 0;
             int ch;
             string line;
 
@@ -127,7 +126,6 @@ namespace WindowsApplication1
                 line = p.StandardOutput.ReadLine();
                 if (line != null) ListSystems.Items.Add(line);
                 else b = true;
-                i++;
             }
 
             // The same Process object is restarted with new Arguments for each query. StartInfo
@@ -246,7 +244,7 @@ namespace WindowsApplication1
                 // letter, so it is skipped.
                 if( str == null ) ch = -1;
                 else if ( str.Length == 0 ) ch = 0;
-                else ch = (int)str[0];
+                else ch = str[0];
                 // Only lines starting with a letter are setting lines. Header and comment lines
                 // are ignored.
                 if (Char.IsLetter((char)ch))
@@ -286,7 +284,7 @@ namespace WindowsApplication1
             // devlist starts with one empty slot, but total is 0. AddSystem grows the array to
             // total, so that first slot is dropped on the first add.
             b = false;
-            this.devlist = new devicelist(1);
+            devlist = new devicelist(1);
             p.StartInfo.Arguments = "-listdevices"; //list devices part
             Console.WriteLine("Finding system driver devices...");
             p.Start();
@@ -327,7 +325,7 @@ namespace WindowsApplication1
                     ch = p.StandardOutput.Peek();
                     // The newline check only looks at the first character of Console.Out.NewLine,
                     // so the end of a row is detected at "\r" on Windows.
-                    if ((ushort)ch != (ushort)nl && ch != -1) ch = p.StandardOutput.Read();
+                    if (ch != nl && ch != -1) ch = p.StandardOutput.Read();
                     else
                     {
                         p.StandardOutput.ReadLine();
@@ -336,7 +334,7 @@ namespace WindowsApplication1
                 }
                 // A blank line between systems is consumed. A following -1 peek ends the parse.
                 ch = p.StandardOutput.Peek();
-                if ((ushort)ch == (ushort)nl)
+                if (ch == nl)
                 {
                     p.StandardOutput.ReadLine();
                     ch = p.StandardOutput.Peek();
@@ -433,7 +431,7 @@ namespace WindowsApplication1
         //run the program based on cli parameters. alternative input playback and record function too
         private void run_mess( Boolean isINP, Boolean isRec )
         {
-            Process proc = new System.Diagnostics.Process();
+            Process proc = new Process();
             String args;
             string str = ListSystems.SelectedItem.ToString();
             char[] delimiterChars = new char[0];
@@ -445,7 +443,7 @@ namespace WindowsApplication1
             proc.StartInfo.FileName = messfile;
             proc.StartInfo.CreateNoWindow = false;
             args = words[0];
-            args += (" -inipath fe_temp ");
+            args += " -inipath fe_temp ";
             proc.StartInfo.Arguments = args;
             
             //save options into an ini file
@@ -457,7 +455,7 @@ namespace WindowsApplication1
                     String s1 = "input_directory";
                     // During record and playback, cfg and nvram go to fe_temp so saved machine
                     // state does not affect the input log. Those files are deleted after the run.
-                    args += ("-cfg_directory fe_temp -nvram_directory fe_temp ");          
+                    args += "-cfg_directory fe_temp -nvram_directory fe_temp ";          
                     proc.StartInfo.Arguments = args;
                     if (isRec)
                     {
