@@ -58,7 +58,7 @@ namespace WindowsApplication1
             this.PanelOptions.Name = "PanelOptions";
             this.PanelOptions.Size = new System.Drawing.Size(339, 328);
             this.PanelOptions.TabIndex = 0;
-            this.PanelOptions.Paint += new System.Windows.Forms.PaintEventHandler(this.panel1_Paint);
+            this.PanelOptions.Paint += new System.Windows.Forms.PaintEventHandler(this.PanelOptions_Paint);
             // 
             // ListSystems
             // 

@@ -140,9 +140,9 @@ namespace WindowsApplication1
             LabelVersion.Text = ver;
             Console.WriteLine("{0}", ver);
 
-            // bb counts how many controls have been laid out. Each one takes a 24 px row starting
+            // rows counts how many controls have been laid out. Each one takes a 24 px row starting
             // at y = 8, so the third control sits at y = 56.
-            int bb = 0;
+            int rows = 0;
             b = false;
             p.StartInfo.Arguments = "-showusage";
             Console.WriteLine("Finding MESS options...");
@@ -179,45 +179,45 @@ namespace WindowsApplication1
                                     TextBox b1 = new TextBox();
                                     Label l1 = new Label();
                                     l1.Text = o.fullname + ":";
-                                    l1.Location = new Point(0, 24 * bb + 8);
+                                    l1.Location = new Point(0, 24 * rows + 8);
                                     l1.Size = new Size(120, 20);
                                     tip1.SetToolTip(l1, o.description);
                                     PanelOptions.Controls.Add(l1);
 
                                     b1.Name = o.command;
-                                    b1.Location = new Point(120, 24 * bb + 8);
+                                    b1.Location = new Point(120, 24 * rows + 8);
                                     b1.Size = new Size(64, 20);
                                     tip1.SetToolTip(b1, o.description);
                                     PanelOptions.Controls.Add(b1);
-                                    bb++;
+                                    rows++;
                                     break;
 
                                 case optiontype.str: //create a labelled textbox
                                     TextBox b2 = new TextBox();
                                     Label l2 = new Label();
-                                    b2.Location = new Point(120, 24 * bb + 8);
+                                    b2.Location = new Point(120, 24 * rows + 8);
                                     b2.Size = new Size(PanelOptions.Size.Width-140, 20);
                                     b2.Name = o.command;
                                     tip1.SetToolTip(b2, o.description);
                                     PanelOptions.Controls.Add(b2);
 
                                     l2.Text = o.fullname + ":";
-                                    l2.Location = new Point(0, 24 * bb + 8);
+                                    l2.Location = new Point(0, 24 * rows + 8);
                                     l2.Size = new Size(120, 20);
                                     tip1.SetToolTip(l2, o.description);
                                     PanelOptions.Controls.Add(l2);
-                                    bb++;
+                                    rows++;
                                     break;
 
                                 case optiontype.opt: //create a checkbox
                                     CheckBox b3 = new CheckBox();
-                                    b3.Location = new Point(5, 24 * bb + 8);
+                                    b3.Location = new Point(5, 24 * rows + 8);
                                     b3.Size = new Size(PanelOptions.Size.Width - 25, 20);
                                     b3.Text = o.fullname;
                                     b3.Name = o.command;
                                     tip1.SetToolTip(b3, o.description);
                                     PanelOptions.Controls.Add(b3);
-                                    bb++;
+                                    rows++;
                                     break;
                             }
                 }
@@ -343,7 +343,7 @@ namespace WindowsApplication1
             }
             Console.WriteLine("Form load complete.");
         }
-        private void panel1_Paint(object sender, PaintEventArgs e)
+        private void PanelOptions_Paint(object sender, PaintEventArgs e)
         {
 
         }
