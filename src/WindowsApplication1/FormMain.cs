@@ -321,7 +321,6 @@ namespace WindowsApplication1
                 ch = p.StandardOutput.Read(c, 0, 11);
                 while (!done)
                 {
-                    Array.Clear(c, 0, 16);
                     ch = p.StandardOutput.Peek();
                     // The newline check only looks at the first character of Console.Out.NewLine,
                     // so the end of a row is detected at "\r" on Windows.
